@@ -24,6 +24,17 @@ namespace MWC02Lib
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)obj;
         }
 
+        void Finalize ()
+        {
+            // Nothing to undo until Init has connected.
+            if (m_ConnectionPoint == null)
+                return;
+            foreach (_DMWC02Events_SinkHelper sink in m_aEventSinkHelpers)
+                m_ConnectionPoint.Unadvise (sink.m_dwCookie);
+            m_aEventSinkHelpers = null;
+            m_ConnectionPoint = null;
+        }
+
         public void Dispose ()
         {
             Finalize ();
