@@ -31,7 +31,6 @@ namespace MWC02Lib
                 return;
             foreach (_DMWC02Events_SinkHelper sink in m_aEventSinkHelpers)
                 m_ConnectionPoint.Unadvise (sink.m_dwCookie);
-            m_aEventSinkHelpers = null;
             m_ConnectionPoint = null;
         }
 
