@@ -27,8 +27,7 @@ namespace AxMWC02Lib
             }
             // The control's integer result is passed back unchanged; its meaning is defined by the
             // control.
-            int retVal = this.ocx.SetProfile(uuid, bProfile);
-            return retVal;
+            return this.ocx.SetProfile(uuid, bProfile);
         }
         
         public virtual int DeleteRule()
@@ -37,8 +36,7 @@ namespace AxMWC02Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteRule", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DeleteRule();
-            return retVal;
+            return this.ocx.DeleteRule();
         }
         
         public virtual int CreateRule(string par1, string par2, string par3, string par4, string par5, string par6, string par7, string par8)
@@ -47,8 +45,7 @@ namespace AxMWC02Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateRule", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.CreateRule(par1, par2, par3, par4, par5, par6, par7, par8);
-            return retVal;
+            return this.ocx.CreateRule(par1, par2, par3, par4, par5, par6, par7, par8);
         }
         
         public virtual int LoadFWDriver()
@@ -57,8 +54,7 @@ namespace AxMWC02Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFWDriver", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.LoadFWDriver();
-            return retVal;
+            return this.ocx.LoadFWDriver();
         }
         
         public virtual int StartFWDriver()
@@ -67,8 +63,7 @@ namespace AxMWC02Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartFWDriver", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.StartFWDriver();
-            return retVal;
+            return this.ocx.StartFWDriver();
         }
         
         public virtual int StopFWDriver()
@@ -77,8 +72,7 @@ namespace AxMWC02Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopFWDriver", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.StopFWDriver();
-            return retVal;
+            return this.ocx.StopFWDriver();
         }
         
         protected override void CreateSink()
