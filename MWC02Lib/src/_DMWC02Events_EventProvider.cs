@@ -9,11 +9,9 @@ namespace MWC02Lib
 
         void Init ()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid (new byte [] { 0x82, 0x3a, 0x4c, 0x07, 0xb2, 0x57, 0xaa, 0x4d, 0xb0, 0xe9, 0xcb, 0xd3, 0x70, 0xdc, 0xed, 0x60 });
+            System.Guid eventsIid = new System.Guid (new byte [] { 0x82, 0x3a, 0x4c, 0x07, 0xb2, 0x57, 0xaa, 0x4d, 0xb0, 0xe9, 0xcb, 0xd3, 0x70, 0xdc, 0xed, 0x60 });
             // FindConnectionPoint takes the interface ID by ref, so it needs this local.
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint (ref eventsIid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList ();
         }
 
